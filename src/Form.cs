@@ -71,11 +71,10 @@ namespace Reactstrap
                 if (this is FormProps)
                 {
                     int num = 0;
-                    FormProps formProps = this;
                     num = 0;
                     // Since num is 0, both shift terms add nothing, so the result is -1640531527
                     // plus the list's hash. A list hashing to 5 gives -1640531522.
-                    num = -1640531527 + ((formProps.item.GetHashCode(comp) + (num << 6)) + (num >> 2));
+                    num = -1640531527 + ((item.GetHashCode(comp) + (num << 6)) + (num >> 2));
                     return num;
                 }
                 return 0;
