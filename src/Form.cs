@@ -94,12 +94,8 @@ namespace Reactstrap
                     FormProps formProps = obj as FormProps;
                     if (formProps != null)
                     {
-                        FormProps formProps2 = this;
-                        FormProps formProps3 = formProps;
-                        FSharpList<HTMLAttr> options = formProps2.item;
-                        FSharpList<HTMLAttr> @object = formProps3.item;
                         // The lists are compared element by element with the caller's comparer.
-                        return options.Equals(@object, comp);
+                        return item.Equals(formProps.item, comp);
                     }
                     return false;
                 }
