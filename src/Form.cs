@@ -108,11 +108,9 @@ namespace Reactstrap
                 {
                     if (obj is FormProps)
                     {
-                        FormProps formProps = this;
-                        FormProps formProps2 = obj;
                         // Structural comparison: two distinct instances holding equal attribute
                         // lists are equal.
-                        return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(formProps.item, formProps2.item);
+                        return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(item, obj.item);
                     }
                     return false;
                 }
